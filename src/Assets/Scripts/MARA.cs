@@ -10,7 +10,7 @@ public class MARA : MonoBehaviour
 
     public virtual void OnMouseDown()
     {
-        Debug.Log((object) "ayrıldı");
+        Debug.Log("ayrıldı");
         Application.LoadLevel("Kırmızı");
     }
 

@@ -10,7 +10,7 @@ public class quit : MonoBehaviour
 
     public virtual void OnMouseDown()
     {
-        Debug.Log((object) "ayrıldı");
+        Debug.Log("ayrıldı");
         Application.Quit();
     }
 
